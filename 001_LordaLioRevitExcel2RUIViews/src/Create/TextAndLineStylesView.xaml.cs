@@ -1,0 +1,12 @@
+namespace LordaLio.Revit.Excel2R.UI.Views.Create;
+
+public partial class TextAndLineStylesView : UserControl
+{
+    /// <summary>
+    /// Markup-only control; no logic beyond loading its XAML.
+    /// </summary>
+    public TextAndLineStylesView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace LordaLio.ElementExtentions.StorageClasses
+{
+    public class InsertedElementData
+    {
+        public List<InsertedElementDataItem> Items;
+
+        public InsertedElementData()
+        {
+            Items = new List<InsertedElementDataItem>();
+        }
+
+        public InsertedElementDataItem AddItem(Element RelatedElement, Element InsertedElement)
+        {
+            InsertedElementDataItem item = new InsertedElementDataItem();
+            item.RelatedElement = RelatedElement;
+            item.InsertedElement = InsertedElement;
+            this.AddItem(item);
+            return item;
+        }
+
+        public void AddItem(InsertedElementDataItem item)
+        {
+            // Items is a public field and can be set to null from outside.
+            if (Items == null)
+            {
+                Items = new List<InsertedElementDataItem>();
+            }
+            Items.Add(item);
+        }
+        public void Delete(Element Inserted)
+        {
+            if (Items != null)
+            {
+                foreach (var item in Items)
+                {
+                    // Matches by UniqueId, so another Element object for the same model element
+                    // still matches.
+                    if (item.InsertedElement.UniqueId == Inserted.UniqueId)
+                    {
+                        Items.Remove(item);
+                        // Returning right after Remove stops the foreach from continuing over a
+                        // changed list, which would throw. Only the first matching pair is
+                        // removed.
+                        return;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,8 +1,6 @@
-using LordaLio.ElementUtils.TwoElementsRelations.RelationStatus;
 using LordaLio.GeometryAnalyzer.Geometry.SolidGeometry;
 using LordaLio.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
 using LordaLio.GeometryAnalyzer.Models;
-using LordaLio.Geometry.VectorGeometry;
 using Autodesk.Revit.DB;
 
 namespace LordaLio.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts

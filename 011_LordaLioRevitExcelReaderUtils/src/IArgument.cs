@@ -1,0 +1,6 @@
+namespace LordaLio.Revit.ExcelReader.Utils;
+
+public interface IArgument<T>
+{
+    T Value { get; }
+}

@@ -1,0 +1,14 @@
+using Autodesk.Revit.DB;
+
+namespace LordaLio.ElementUtils;
+
+public static class CollectorUtils
+{
+    /// <summary>
+    /// The document's elements of the given class.
+    /// </summary>
+    public static List<Element> GetElementsOfCategoryClass(Document doc, Type type)
+    {
+        return new FilteredElementCollector(doc).OfClass(type).ToElements().ToList();
+    }
+}

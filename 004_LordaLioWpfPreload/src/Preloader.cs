@@ -33,9 +33,9 @@ public static class Preloader
         _ = new Common.Preload();
         _ = new IntegerUpDown();
 
-        _ = new TreeListViewCustom.TextChangedBehavior();
+        _ = new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
 
-        _ = new ToolTipModlessWindow.HelpItem();
+        _ = new HelpWindow.ToolTipModlessWindow.HelpItem();
 
         _ = new LordaLio.Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
     }

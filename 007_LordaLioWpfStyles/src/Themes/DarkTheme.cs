@@ -1,0 +1,8 @@
+namespace LordaLio.Wpf.Styles;
+
+/// <summary>
+/// The resources of the dark theme.
+/// </summary>
+public class DarkTheme : IThemeResources
+{
+}

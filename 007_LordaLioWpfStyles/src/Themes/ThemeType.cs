@@ -1,0 +1,7 @@
+namespace LordaLio.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark,
+}

@@ -12,8 +12,8 @@ public class MultiSelectItemsWithColumnCaptions<T> : Wpf.Extensions.Base.Bindabl
     public string SelectWebColumnCaption { get; set; }
     public string DisplayColumnCaption { get; set; }
 
-    private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
-    public List<MultiSelectItemModel<T>> Items
+    private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
+    public List<SelectItemModel<T>> Items
     {
         get { return _items; }
         // Only assigning a new list raises Items; editing the current list does not.

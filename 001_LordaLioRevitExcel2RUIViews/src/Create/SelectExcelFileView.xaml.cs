@@ -1,5 +1,3 @@
-using LordaLio.Wpf.Extensions.Services;
-
 namespace LordaLio.Revit.Excel2R.UI.Views.Create;
 
 public partial class SelectExcelFileView : UserControl

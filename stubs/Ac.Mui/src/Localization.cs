@@ -1,5 +1,6 @@
 // Replacement for the outside Ac.Mui localization library, which cannot be had here: texts come
 // from an assembly's compiled .resx resources, with only the members that the project calls.
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
@@ -10,6 +11,11 @@ namespace Ac.Mui;
 
 public static class Localization
 {
+    /// <summary>
+    /// One manager for each of an assembly's resources, made once, so that each keeps its texts read.
+    /// </summary>
+    private static readonly ConcurrentDictionary<Assembly, ResourceManager[]> Managers = new();
+
     /// <summary>
     /// The two-letter code of the language whose texts are read.
     /// </summary>
@@ -48,12 +54,10 @@ public static class Localization
     private static string? Find(Assembly assembly, string name)
     {
         var culture = CultureInfo.GetCultureInfo(Language);
-        foreach (var resources in assembly.GetManifestResourceNames().Where(n => n.EndsWith(".resources")))
-        {
-            var manager = new ResourceManager(resources.Substring(0, resources.Length - ".resources".Length), assembly);
-            if (manager.GetObject(name, culture) is string text)
-                return text;
-        }
-        return null;
+        var managers = Managers.GetOrAdd(assembly, a => a.GetManifestResourceNames()
+            .Where(n => n.EndsWith(".resources"))
+            .Select(n => new ResourceManager(n.Substring(0, n.Length - ".resources".Length), a))
+            .ToArray());
+        return managers.Select(m => m.GetObject(name, culture) as string).FirstOrDefault(text => text != null);
     }
 }

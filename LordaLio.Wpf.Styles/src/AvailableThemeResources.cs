@@ -14,8 +14,8 @@ namespace LordaLio.Wpf.Styles {
         public AvailableThemeResources() {
             CommonResources = new CommonTheme();
             // Add throws on a repeated key, so each theme kind can be registered only once.
-            ThemesResources.Add(ThemeType.Light, (IThemeResources)new LightTheme());
-            ThemesResources.Add(ThemeType.Dark, (IThemeResources)new DarkTheme());
+            ThemesResources.Add(ThemeType.Light, new LightTheme());
+            ThemesResources.Add(ThemeType.Dark, new DarkTheme());
         }
     }
 }

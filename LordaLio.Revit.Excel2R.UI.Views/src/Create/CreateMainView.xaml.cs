@@ -18,7 +18,7 @@ public partial class CreateMainView : Window
 
         DataContext = viewModel;
         Closing += ViewClosing;
-        Loaded += OptionsMainView_Loaded;
+        Loaded += CreateMainView_Loaded;
         viewModel.Close += CloseView;
         InitializeComponent();
     }
@@ -26,11 +26,11 @@ public partial class CreateMainView : Window
 
     #region Private Event Handlers
 
-    private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+    private void CreateMainView_Loaded(object sender, RoutedEventArgs e)
     {
         ((ViewModel.Create.Excel2RevitViewModel)DataContext).ViewLoaded();
         // Detached after the first call so ViewLoaded runs once.
-        Loaded -= OptionsMainView_Loaded;
+        Loaded -= CreateMainView_Loaded;
     }
 
     private void ViewClosing(object? sender, CancelEventArgs e)
@@ -49,10 +49,10 @@ public partial class CreateMainView : Window
         vm.CloseView(true);
     }
 
-    private void CloseView(bool b)
+    private void CloseView(bool result)
     {
         // Setting DialogResult requires a window shown with ShowDialog.
-        DialogResult = b;
+        DialogResult = result;
         ((ViewModel.Create.Excel2RevitViewModel)DataContext).Close -= CloseView;
         Close();
     }

@@ -17,7 +17,7 @@ public partial class SizeConverterMainView : Window
         Wpf.Preload.Preloader.Load();
         DataContext = viewModel;
         Closing += ViewClosing;
-        Loaded += OptionsMainView_Loaded;
+        Loaded += SizeConverterMainView_Loaded;
         viewModel.Close += CloseView;
         InitializeComponent();
     }
@@ -26,11 +26,11 @@ public partial class SizeConverterMainView : Window
     #region Private Event Handlers
 
 
-    private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+    private void SizeConverterMainView_Loaded(object sender, RoutedEventArgs e)
     {
         ((ViewModel.SizeConverter.SizeConverterMainViewModel)DataContext).ViewLoaded();
         // Detached after the first call so ViewLoaded runs once, even if Loaded fires again.
-        Loaded -= OptionsMainView_Loaded;
+        Loaded -= SizeConverterMainView_Loaded;
     }
 
     private void ViewClosing(object? sender, CancelEventArgs e)
@@ -49,11 +49,11 @@ public partial class SizeConverterMainView : Window
         vm.CloseView(true);
     }
 
-    private void CloseView(bool b)
+    private void CloseView(bool result)
     {
         // Setting DialogResult only works when the window was shown with ShowDialog; otherwise WPF
         // throws.
-        DialogResult = b;
+        DialogResult = result;
         ((ViewModel.SizeConverter.SizeConverterMainViewModel)DataContext).Close -= CloseView;
         // Close raises Closing again, so ViewClosing can still cancel the close through CanClose.
         Close();

@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 namespace LordaLio.CommonControls.UI.ItemsSelection;
@@ -28,9 +27,9 @@ internal class CmbBoxLoadedCommand(ComboBoxRevitVM viewModel) : ICommand
 		var comboBox = parameter as System.Windows.Controls.ComboBox;
 		// The parameter must be the ComboBox itself; an ICmbBoxRevit DataContext takes the load
 		// ahead of the constructor view model.
-		ICmbBoxRevit viewModell = ((comboBox as FrameworkElement).DataContext as ICmbBoxRevit);
-		if (viewModell != null)
-			viewModell.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
+		ICmbBoxRevit dataContext = comboBox.DataContext as ICmbBoxRevit;
+		if (dataContext != null)
+			dataContext.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
 		else
 			_viewModel.ComboRevitElements_Loaded(parameter);
 	}

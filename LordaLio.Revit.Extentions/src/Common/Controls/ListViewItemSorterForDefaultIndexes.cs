@@ -8,9 +8,9 @@ namespace LordaLio.Revit.Extentions.Common.Controls
     /// <summary>
     /// Sorts ascending by defaultIndex only. A null row throws.
     /// </summary>
-    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+    public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
       {
-      return index1.defaultIndex.CompareTo(index2.defaultIndex);
+      return row1.defaultIndex.CompareTo(row2.defaultIndex);
       }
     }
 }
